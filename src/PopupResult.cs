@@ -1,0 +1,14 @@
+using FyberPlugin;
+using SimpleJson;
+using UnityEngine;
+
+/// <summary>
+/// The outcome of a popup; Error is kept apart from Yes, No and Cancel.
+/// </summary>
+public enum PopupResult
+{
+    Yes,
+    No,
+    Cancel,
+    Error
+}
