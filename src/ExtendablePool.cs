@@ -18,3 +18,6 @@ public interface PoolableObject<T> where T : MonoBehaviour, PoolableObject<T>
 	void OnRetrieve(ExtendablePool<T> pool);
 	void OnReturn();
 }
+public class ExtendablePool<T> where T : MonoBehaviour, PoolableObject<T>
+{
+}
