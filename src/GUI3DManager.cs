@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public enum GUI3DAdjustScale
 {
     None,

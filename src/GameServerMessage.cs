@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public enum GameServerCommandResponseStatus { Ok, Error, ServerError };
 /// <summary>
 /// Chooses the point, if any, at which a command's debug info is registered.

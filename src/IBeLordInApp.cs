@@ -1,4 +1,3 @@
-using UnityEngine;
 using System.Collections.Generic;
 public delegate void IBeLordInAppProductInfo(List<BeLordProductInfo> productInfo);
 public delegate void IBeLordInAppRestoreSuccess();

@@ -1,7 +1,3 @@
-using FyberPlugin;
-using SimpleJson;
-using UnityEngine;
-
 /// <summary>
 /// The outcome of a popup; Error is kept apart from Yes, No and Cancel.
 /// </summary>

@@ -1,7 +1,3 @@
-using FyberPlugin;
-using SimpleJson;
-using UnityEngine;
-
 namespace FyberPlugin
 {
 	public enum UserConnection

@@ -1,7 +1,4 @@
 using Com.Google.Android.Gms.Common.Api;
-using System.Runtime.CompilerServices;
-using UnityEngine;
-using UnityEngine.UI;
 
 namespace Com.Google.Android.Gms.Common.Api
 {
